@@ -1,0 +1,13 @@
+namespace PressToolOptionsEditor.PostScan
+{
+    public interface IPostScanModel
+    {
+        /// <summary>
+        /// Each setter takes the new state of the matching view checkbox.
+        /// </summary>
+        void SetPrintSingleSample(bool bSingleSample);
+        void SetCreateScanValueFile(bool bScanValueFile);
+        void SetSDFScanFileMode( bool bSDFScanFileMode );
+    }
+
+}
