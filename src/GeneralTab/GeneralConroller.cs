@@ -228,7 +228,7 @@ namespace PressToolOptionsEditor.GeneralTab
 
         private void ViewCalibrationInterval(int value)
         {
-            _lmctOptions.SetCalIntervalMinutes(value);
+            _lmctOptions.SetCalIntervalHours(value);
         }
 
         /// <summary>

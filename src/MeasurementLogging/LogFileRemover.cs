@@ -46,9 +46,9 @@ namespace PressToolOptionsEditor.MeasurementLogging
 
                     // The current time is read again for each folder, so the cutoff can move
                     // slightly during a long run.
-                    System.DateTime monthsAgo = m_dateTime.Now.Subtract(threeMonths);
+                    IDateTime monthsAgo = m_dateTime.Now.Subtract(threeMonths);
 
-                    System.DateTime lastWriteTime = m_directory.GetLastWriteTime(inputDirectory);
+                    IDateTime lastWriteTime = m_directory.GetLastWriteTime(inputDirectory);
 
                     // A folder written exactly at the cutoff is kept.
                     if (lastWriteTime.CompareTo(monthsAgo) < 0)

@@ -1,6 +1,6 @@
 namespace PressToolOptionsEditor.PostScan
 {
-    public interface IPostScanModel
+    public interface IPresenterPostScanModel
     {
         /// <summary>
         /// Each setter takes the new state of the matching view checkbox.

@@ -1,7 +1,6 @@
 using System;
 using ATSIICore;
 using GenericGUI;
-using PressTool;
 using AlraLio.Utility;
 using PressToolOptionsEditor;
 

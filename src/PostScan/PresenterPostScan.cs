@@ -12,11 +12,11 @@ namespace PressToolOptionsEditor.PostScan
 	public class PresenterPostScan
 	{
 		IPostScanView m_view;
-		IPostScanModel m_model;
+		IPresenterPostScanModel m_model;
 		IErrorShower m_errorShower;
 		
 		public PresenterPostScan(IPostScanView view,
-								 IPostScanModel model, 
+								 IPresenterPostScanModel model, 
 								 IErrorShower errorShower)
 		{
 			// Checks the arguments before storing anything, so a null argument throws before any
@@ -34,7 +34,7 @@ namespace PressToolOptionsEditor.PostScan
 		}
 
 		void SetVariables(	IPostScanView view, 
-							IPostScanModel model, 
+							IPresenterPostScanModel model, 
 							IErrorShower errorShower)
 		{
 			m_view = view;
@@ -43,7 +43,7 @@ namespace PressToolOptionsEditor.PostScan
 		}
 
 		void ValidateVariables(	IPostScanView view,
-								IPostScanModel model, 
+								IPresenterPostScanModel model, 
 								IErrorShower errorShower)
 		{
 			if (view == null)

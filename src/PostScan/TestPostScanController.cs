@@ -1,7 +1,6 @@
 using ATSIICore;
 using GenericGUI;
 using NUnit.Framework;
-using PressTool;
 using PressToolOptionsEditor;
 using PressToolOptionsEditor.PostScan;
 using Rhino.Mocks;
