@@ -6,7 +6,7 @@ export MONO_IOMAP=all
 dotnet build src/PressToolOptionsEditor.csproj -nologo -v q
 runner=$(ls ~/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe)
 set +e
-xvfb-run -a mono "$runner" src/bin/Debug/net48/PressToolOptionsEditor.dll --result=TestResult.xml --noheader > test-output.log 2>&1
+xvfb-run -a mono "$runner" src/bin/Debug/net48/PressToolOptionsEditor.exe --result=TestResult.xml --noheader > test-output.log 2>&1
 set -e
 grep -E "^\s*[0-9]+\) |Error|Failed" test-output.log | head -50 || true
 passed=$(grep -o 'passed="[0-9]*"' TestResult.xml | head -1 | grep -o '[0-9]*')

@@ -9,7 +9,6 @@ using AlraLio.UI.Scalable;
 using AlraLio.UI.Scalable.Control;
 using GenericGUI;
 
-using IserMan;
 
 namespace PressToolOptionsEditor
 {

@@ -10,10 +10,6 @@ using System.Drawing.Imaging;
 using System.ComponentModel.Design;
 namespace PressToolOptionsEditor.PostScan
 {	
-	public delegate void CheckBoxButtonClickedHandler(string section, string key, bool buttonCheck );
-	public delegate void TextChangedHandler(string fileName );
-	public delegate void RadioButtonChecked(bool selected );
-	public delegate void SDFComponentsEnabled( bool bEnable );
 
 	public partial class PnlPostScanView : ScalablePanel, IPnlPostScanView, IScanTargetView, IProjectNameView, ISDFView
 	{

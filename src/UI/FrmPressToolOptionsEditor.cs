@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ATsii.Data;
 using AlraLio.UI.Scalable;
 using AlraLio.UI.Scalable.Control;
 using AlraLio.UI.Scalable.Form;
