@@ -51,7 +51,15 @@ namespace ATSIICore.Help
                 text.ScrollBars = ScrollBars.Vertical;
                 text.Dock = DockStyle.Fill;
                 text.Text = Regex.Replace(body.Trim(), "[ \t]*(\r?\n)[ \t\r\n]*", "\r\n\r\n");
+                Button close = new Button();
+                close.Text = "Close";
+                close.Dock = DockStyle.Bottom;
+                close.Height = 40;
+                close.DialogResult = DialogResult.OK;
                 dialog.Controls.Add(text);
+                dialog.Controls.Add(close);
+                dialog.CancelButton = close;
+                dialog.ActiveControl = close;
                 dialog.ShowDialog(m_owner);
             }
         }

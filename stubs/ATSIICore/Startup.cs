@@ -146,7 +146,7 @@ namespace ATSIICore
             set
             {
                 m_lblCurrentItem.Text = value;
-                m_lblCurrentItem.Refresh();
+                Application.DoEvents();
             }
         }
 
@@ -154,7 +154,7 @@ namespace ATSIICore
         {
             m_lblTitle.Text = (Application.ProductName + " " + settings.Edition).Trim();
             Show();
-            Refresh();
+            Application.DoEvents();
         }
 
         public void CloseSplashScreen()
