@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using AlraLio.UI.VirtualKeyboard;
 using AlraLio.Utility;
 using AlraLio.Utility.IniFile;
 using AlraLio.Utility.Logging;
@@ -164,17 +165,20 @@ namespace ATSIICore
     }
 
     /// <summary>
-    /// Prepares the settings folder and the log before the program's window is built.
+    /// Prepares the settings folder, the log and the on-screen keyboard stored in ATS2.ini before
+    /// the program's window is built.
     /// </summary>
     public class ApplicationLoader
     {
         private readonly string m_appName;
+        private readonly ATS2IniFile m_ats2IniFile;
         private readonly FileLocationHelper m_fileLocationHelper;
         private Shower m_shower = new Shower(null);
 
         public ApplicationLoader(string appName, INIFileFactory iniFileFactory, ATS2IniFile ats2IniFile, FileLocationHelper fileLocationHelper)
         {
             m_appName = appName;
+            m_ats2IniFile = ats2IniFile;
             m_fileLocationHelper = fileLocationHelper;
         }
 
@@ -210,6 +214,7 @@ namespace ATSIICore
                 ATSIIScanLogger.TurnOnLogger(Path.Combine(m_fileLocationHelper.GetLogFileDirectory(), "LMCT.log"));
                 ATSIIScanLogger.Log(m_appName + " " + applicationType.Assembly.GetName().Version + " started, " + editionType
                     + (isBelrero ? ", Belrero" : string.Empty));
+                VirtualKeyboardFactory.SetKeyboardType(m_ats2IniFile.GetVirtualKeyboardType());
                 return true;
             }
             catch (Exception exception)

@@ -84,7 +84,7 @@ namespace AlraLio.UI.VirtualKeyboard
 
             private Button AddKey(string text, int x, int y, int width)
             {
-                Button key = new Button();
+                Button key = new KeyButton();
                 key.Text = text;
                 key.SetBounds(x, y, width - 2, 38);
                 if (text.Length == 1)
@@ -99,6 +99,18 @@ namespace AlraLio.UI.VirtualKeyboard
             {
                 m_textBox.SelectedText = text;
                 m_textBox.Focus();
+            }
+
+            /// <summary>
+            /// A key takes no focus, so the text box keeps its caret: a text box that gets the
+            /// focus back selects all its text, and the next key would replace it.
+            /// </summary>
+            private class KeyButton : Button
+            {
+                public KeyButton()
+                {
+                    SetStyle(ControlStyles.Selectable, false);
+                }
             }
 
             private void Backspace()
