@@ -40,7 +40,7 @@ namespace PressToolOptionsEditor.Test
             ats2 = new ATS2IniFile(factory);
             lmct = new LocalMachineConfigurationToolIniFile(factory);
             instrument = new InstrumentOptions(factory);
-            logFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "logs-" + Guid.NewGuid().ToString("N"))).FullName;
+            logFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
         }
 
         [TearDown]
@@ -51,7 +51,7 @@ namespace PressToolOptionsEditor.Test
             mocks.VerifyAll();
         }
 
-        // The General tab as PressToolOptionsEditorController builds it, shown in a window.
+        // The General tab as PressToolOptionsEditorController builds it, in a shown window.
         private PnlGeneral General(bool densityOnly, bool capricorn)
         {
             FileLocationHelper locations = mocks.CreateMock<FileLocationHelper>();
@@ -103,7 +103,7 @@ namespace PressToolOptionsEditor.Test
             typeof(Control).GetMethod("OnMouseUp", Private).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
-        // Taps the "+" (times > 0) or "-" end of a number field.
+        // Taps "+" (times > 0) or "-" on a number field.
         private static void Step(object owner, string field, int times)
         {
             Control number = Get<Control>(owner, field);
