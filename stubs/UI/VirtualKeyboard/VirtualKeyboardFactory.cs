@@ -95,16 +95,10 @@ namespace AlraLio.UI.VirtualKeyboard
                 return key;
             }
 
-            /// <summary>
-            /// Puts the text at the caret; focusing the box selects all of it, so the caret is put
-            /// back after the new text and the next key adds to it.
-            /// </summary>
             private void Type(string text)
             {
                 m_textBox.SelectedText = text;
-                int caret = m_textBox.SelectionStart;
                 m_textBox.Focus();
-                m_textBox.Select(caret, 0);
             }
 
             /// <summary>
