@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ATSIICore;
 using ATSIICore.Util;
 using GenericGUI;
+using GenericGUIMVC;
 using AlraLio.Localization;
 using AlraLio.UI.Scalable;
 using AlraLio.Utility;

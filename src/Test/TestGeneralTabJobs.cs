@@ -8,6 +8,7 @@ using AlraLio.UI.Scalable.Control;
 using AlraLio.Utility;
 using AlraLio.Utility.IniFile;
 using GenericGUI;
+using GenericGUIMVC;
 using NUnit.Framework;
 using PressToolOptionsEditor.ColorBarAlignment;
 using PressToolOptionsEditor.GeneralTab;

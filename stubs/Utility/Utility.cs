@@ -71,49 +71,9 @@ namespace AlraLio.Utility
         int CompareTo(IDateTime other);
     }
 
-    /// <summary>
-    /// A DateTime behind IDateTime, so the clock can be replaced in tests.
-    /// </summary>
-    public class TestableDateTime : IDateTime
-    {
-        private readonly DateTime m_value;
-
-        public TestableDateTime() : this(DateTime.Now)
-        {
-        }
-
-        public TestableDateTime(DateTime value)
-        {
-            m_value = value;
-        }
-
-        public IDateTime Now
-        {
-            get { return new TestableDateTime(DateTime.Now); }
-        }
-
-        public IDateTime Subtract(TimeSpan span)
-        {
-            return new TestableDateTime(m_value.Subtract(span));
-        }
-
-        public int CompareTo(IDateTime other)
-        {
-            return m_value.CompareTo(((TestableDateTime)other).m_value);
-        }
-    }
-
     public interface IPath
     {
         string GetFileNameWithoutExtension(string path);
-    }
-
-    public class PathInstance : IPath
-    {
-        public string GetFileNameWithoutExtension(string path)
-        {
-            return Path.GetFileNameWithoutExtension(path);
-        }
     }
 
     public interface IDirectory
@@ -121,24 +81,6 @@ namespace AlraLio.Utility
         string[] GetDirectories(string path);
         IDateTime GetLastWriteTime(string path);
         void Delete(string path, bool recursive);
-    }
-
-    public class DirectoryInstance : IDirectory
-    {
-        public string[] GetDirectories(string path)
-        {
-            return Directory.Exists(path) ? Directory.GetDirectories(path) : new string[0];
-        }
-
-        public IDateTime GetLastWriteTime(string path)
-        {
-            return new TestableDateTime(Directory.GetLastWriteTime(path));
-        }
-
-        public void Delete(string path, bool recursive)
-        {
-            Directory.Delete(path, recursive);
-        }
     }
 
     /// <summary>
