@@ -14,6 +14,7 @@ using PressToolOptionsEditor.ColorBarAlignment;
 using PressToolOptionsEditor.GeneralTab;
 using PressToolOptionsEditor.MeasurementLogging;
 using Rhino.Mocks;
+using static PressToolOptionsEditor.Test.UserInput;
 
 namespace PressToolOptionsEditor.Test
 {
@@ -23,7 +24,6 @@ namespace PressToolOptionsEditor.Test
     [TestFixture]
     public class TestGeneralTabJobs
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private MockRepository mocks;
         private Shower shower;
         private ATS2IniFile ats2;
@@ -89,19 +89,9 @@ namespace PressToolOptionsEditor.Test
             return dlg;
         }
 
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, Private).GetValue(owner);
-        }
-
         private static void Click(object owner, string field)
         {
-            typeof(Control).GetMethod("OnClick", Private).Invoke(Get<Control>(owner, field), new object[] { EventArgs.Empty });
-        }
-
-        private static void Tap(Control control, int x, int y)
-        {
-            typeof(Control).GetMethod("OnMouseUp", Private).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            UserInput.Click(Get<Control>(owner, field));
         }
 
         // Taps "+" (times > 0) or "-" on a number field.

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 using Rhino.Mocks;
@@ -54,7 +53,7 @@ namespace PressToolOptionsEditor.Test
             var dialog = new DlgDatabaseConnection();
             var controller = new DatabaseConnectionController(dialog.GetDataBaseConnectionPanel(), dbOptions, false, shower, string.Empty);
 
-            EditText((Control)dialog.GetDataBaseConnectionPanel(), "btnDatabaseName", "PRESS");
+            UserInput.Edit(UserInput.Get<BtnEditBox>(dialog.GetDataBaseConnectionPanel(), "btnDatabaseName"), "PRESS");
 
             Assert.AreEqual("(local)\\ATSII", dbOptions.ServerName);
             Assert.AreEqual("(local)\\PRESS", controller.GetCurrentConnectionString());
@@ -99,17 +98,6 @@ namespace PressToolOptionsEditor.Test
                 new InstrumentOptions(iniFileFactory), new LocalMachineConfigurationToolIniFile(iniFileFactory),
                 fileLocationHelper, shower);
             return form;
-        }
-
-        /// <summary>
-        /// What the on-screen keyboard does when the user edits the named edit box.
-        /// </summary>
-        internal static void EditText(Control root, string name, string text)
-        {
-            var editBox = (BtnEditBox)root.Controls.Find(name, true)[0];
-            editBox.Text = text;
-            var handler = (Delegate)typeof(BtnEditBox).GetField("eTextChangedEvent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editBox);
-            handler.DynamicInvoke();
         }
     }
 }

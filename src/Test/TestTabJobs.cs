@@ -12,6 +12,7 @@ using GenericGUI;
 using NUnit.Framework;
 using PressToolOptionsEditor.PostScan;
 using Rhino.Mocks;
+using static PressToolOptionsEditor.Test.UserInput;
 
 namespace PressToolOptionsEditor.Test
 {
@@ -61,34 +62,6 @@ namespace PressToolOptionsEditor.Test
         public void Teardown()
         {
             mocks.VerifyAll();
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static void Tap(Control control, System.Drawing.Rectangle where)
-        {
-            var e = new MouseEventArgs(MouseButtons.Left, 1, where.X + 5, where.Y + where.Height / 2, 0);
-            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
-            {
-                control.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
-            }
-        }
-
-        /// <summary>
-        /// The user typed text on the on-screen keyboard of an edit box: the box raises its change.
-        /// </summary>
-        private static void Edit(BtnEditBox box, string text)
-        {
-            box.Text = text;
-            ((Delegate)typeof(BtnEditBox).GetField("eTextChangedEvent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).DynamicInvoke();
         }
 
         private PnlPostScanView CreatePostScan(bool isBelrero)
@@ -199,7 +172,7 @@ namespace PressToolOptionsEditor.Test
 
             Edit(Get<BtnEditBox>(connection, "btnEditLocation"), " Local ");
             panel.CreateControl();
-            Tap(keyboards, keyboards.GetItemRectangle(1));
+            Tap(keyboards, 5, keyboards.GetItemRectangle(1).Y + keyboards.ItemHeight / 2);
 
             Assert.AreEqual(@"(local)\PRESS", new DatabaseOptions(location, "Database.ini").ServerName);
             Assert.AreEqual(EKeyboardType.International, ats2.GetVirtualKeyboardType());
