@@ -31,10 +31,7 @@ namespace PressToolOptionsEditor
             m_model = null;
         }
 
-        /// <summary>
-        /// None of these methods carries a [Test] attribute, so NUnit will not pick them up as
-        /// tests.
-        /// </summary>
+        [Test]
         public void TestSetCheckBox()
         {
             m_model.SetCheckBox("TestSection", "TestKey", true);
@@ -52,6 +49,7 @@ namespace PressToolOptionsEditor
         /// Checks the SVF checkbox side effects. Checking shows both TVF controls, and unchecking
         /// hides them and clears the TVF flag.
         /// </summary>
+        [Test]
         public void TestSVFChecked()
         {
             m_model.TVFLabelMakeVisible += MModelTVFLabelMakeVisible;
@@ -92,6 +90,7 @@ namespace PressToolOptionsEditor
             m_buttonVisible = value;
         }
 
+        [Test]
         public void TestSetTVFFileName()
         {
             // Records the original value so the test can restore the store afterwards.
@@ -104,6 +103,7 @@ namespace PressToolOptionsEditor
             Assert.AreEqual(strOriginal, m_ats2IniFile.GetTVFFileDirectory());
         }
 
+        [Test]
         public void TestSetSVFFileName()
         {
             string strOriginal = m_ats2IniFile.GetSVFFileDirectory();
@@ -118,6 +118,7 @@ namespace PressToolOptionsEditor
             m_ats2IniFile.SetSVFFileDirectory(strOriginal);    
         }
 
+        [Test]
         public void TestSetIsLogginOn()
         {
             m_model.SetIsLoggingOn(true);

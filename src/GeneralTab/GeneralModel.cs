@@ -162,6 +162,7 @@ namespace PressToolOptionsEditor.GeneralTab
                 model.MoreRequested(owner);
             }
 
+            [Test]
             public void Populate()
             {
                 PrepareToPlay();
@@ -178,6 +179,7 @@ namespace PressToolOptionsEditor.GeneralTab
                 Assert.AreEqual(m_numberOfGraphs, model.NumberOfVisibleGraphs);
             }
 
+            [Test]
             public void SetNumberOfGraphsValid()
             {
                 PrepareToPlay();
@@ -194,6 +196,7 @@ namespace PressToolOptionsEditor.GeneralTab
                 model.UpdateNumberOfGraphs -= ModelUpdateNumberOfGraphs;
             }
 
+            [Test]
             public void TestMinSet()
             {
                 PrepareToPlay();
@@ -220,6 +223,7 @@ namespace PressToolOptionsEditor.GeneralTab
                 m_iMin = min;
             }
 
+            [Test]
             public void SetNumberOfGraphsInvalid()
             {
                 PrepareToPlay();
@@ -242,7 +246,7 @@ namespace PressToolOptionsEditor.GeneralTab
 
                 try
                 {
-                    model.SetNumberOfGraphs(7);
+                    model.SetNumberOfGraphs(9);
                     Assert.Fail("Exception was not raised");
                 }
                 catch (ArgumentException)

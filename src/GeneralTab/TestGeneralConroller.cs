@@ -61,6 +61,7 @@ namespace PressToolOptionsEditor.GeneralTab
             mockView.Verify();
         }
 
+        [Test]
         public void WireUpEvents()
         {
             // The more model's log file remover asks for the log directory during wiring, so a
@@ -73,7 +74,7 @@ namespace PressToolOptionsEditor.GeneralTab
             IsTypeOf checkBoxType = new IsTypeOf(typeof(CheckBoxClickHandler));
             IsTypeOf intChangeType = new IsTypeOf(typeof(IntChangeHandler));
 
-            // Expectations follow the order of AddHandler calls in WireUpEvents: the six view
+            // Expectations follow the order of AddHandler calls in WireUpEvents: the eight view
             // events first, then the three model events.
             eventHandler.Expect("AddHandler", "CheckButtonPressed", checkButtonType);
             eventHandler.Expect("AddHandler", "DeltaESelected", deltaEType);
@@ -82,6 +83,7 @@ namespace PressToolOptionsEditor.GeneralTab
             eventHandler.Expect("AddHandler", "CalibrationInterval", intChangeType);
             eventHandler.Expect("AddHandler", "CalibrationSleep", intChangeType);
             eventHandler.Expect("AddHandler", "NumberOfGraphsChanged", intChangeType);
+            eventHandler.Expect("AddHandler", "MoreRequest", new IsTypeOf(typeof(GenericEventHandler)));
             eventHandler.Expect("AddHandler", "UpdateNumberOfGraphs", intChangeType);
             eventHandler.Expect("AddHandler", "UpdateGraphMax", intChangeType);
             eventHandler.Expect("AddHandler", "UpdateGraphMin", intChangeType);
@@ -90,6 +92,7 @@ namespace PressToolOptionsEditor.GeneralTab
             eventHandler.Verify();
         }
 
+        [Test]
         public void UnwireEvents()
         {
             DynamicMock eventHandler = mockEventHandler;
@@ -109,6 +112,7 @@ namespace PressToolOptionsEditor.GeneralTab
             eventHandler.Expect("RemoveHandler", "CalibrationInterval", intChangeType);
             eventHandler.Expect("RemoveHandler", "CalibrationSleep", intChangeType);
             eventHandler.Expect("RemoveHandler", "NumberOfGraphsChanged", intChangeType);
+            eventHandler.Expect("RemoveHandler", "MoreRequest", new IsTypeOf(typeof(GenericEventHandler)));
             eventHandler.Expect("RemoveHandler", "UpdateNumberOfGraphs", intChangeType);
             eventHandler.Expect("RemoveHandler", "UpdateGraphMax", intChangeType);
             eventHandler.Expect("RemoveHandler", "UpdateGraphMin", intChangeType);

@@ -209,8 +209,8 @@ namespace ATSIICore.Util
         {
         }
 
-        public virtual int GetNumberOfVisibleGraphs() { return GetInt(SECTION_UI, "numberofvisiblegraphs", 4); }
-        public virtual void SetNumberOfVisibleGraphs(int value) { SetInt(SECTION_UI, "numberofvisiblegraphs", value); }
+        public int GetNumberOfVisibleGraphs() { return GetInt(SECTION_UI, "numberofvisiblegraphs", 4); }
+        public void SetNumberOfVisibleGraphs(int value) { SetInt(SECTION_UI, "numberofvisiblegraphs", value); }
 
         public virtual EDeltaECalculation GetDeltaECalculation()
         {

@@ -13,7 +13,10 @@ namespace AlraLio.Utility.IniFile
     {
         private readonly string m_path;
 
-        protected INIFile()
+        /// <summary>
+        /// For subclasses and class mocks: the values go to a new temporary file.
+        /// </summary>
+        protected INIFile() : this(Path.GetTempFileName())
         {
         }
 
@@ -32,14 +35,14 @@ namespace AlraLio.Utility.IniFile
             m_path = path;
         }
 
-        public virtual string GetString(string section, string key, string defaultValue)
+        public string GetString(string section, string key, string defaultValue)
         {
             List<string> lines = ReadLines();
             int index = FindKey(lines, section, key);
             return index < 0 ? defaultValue : lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
         }
 
-        public virtual void SetValue(string section, string key, string value)
+        public void SetValue(string section, string key, string value)
         {
             List<string> lines = ReadLines();
             int index = FindKey(lines, section, key);
@@ -74,12 +77,12 @@ namespace AlraLio.Utility.IniFile
             File.WriteAllLines(m_path, lines.ToArray());
         }
 
-        public virtual bool GetBool(string section, string key)
+        public bool GetBool(string section, string key)
         {
             return GetBool(section, key, false);
         }
 
-        public virtual bool GetBool(string section, string key, bool defaultValue)
+        public bool GetBool(string section, string key, bool defaultValue)
         {
             string value = GetString(section, key, null);
             if (value == null)
@@ -95,18 +98,18 @@ namespace AlraLio.Utility.IniFile
             return bool.TryParse(value, out result) ? result : defaultValue;
         }
 
-        public virtual void SetBool(string section, string key, bool value)
+        public void SetBool(string section, string key, bool value)
         {
             SetValue(section, key, value ? "1" : "0");
         }
 
-        public virtual int GetInt(string section, string key, int defaultValue)
+        public int GetInt(string section, string key, int defaultValue)
         {
             int result;
             return int.TryParse(GetString(section, key, null), out result) ? result : defaultValue;
         }
 
-        public virtual void SetInt(string section, string key, int value)
+        public void SetInt(string section, string key, int value)
         {
             SetValue(section, key, value.ToString());
         }
