@@ -180,6 +180,7 @@ namespace PressToolOptionsEditor
                 {
                     dbState = EDatabaseState.DbConnectionStringEmptyOrCanceled;
                 }
+                frmDbConnection.Dispose();
             }
 
 

@@ -44,8 +44,8 @@ namespace PressToolOptionsEditor
             PopulateButtons();
             
             HideButtonsForDensityOnlyMode(bDensityOnlyApp, view);
-            // This runs after the density-only step and overwrites the best-match group's
-            // visibility. With density-only on and IsCapricorn false, that group ends up visible.
+            // This runs after the density-only step and only hides, so a group hidden there stays
+            // hidden.
             HideButtonsForApplicationType(applicationSettings, view);
         }
 
@@ -68,7 +68,8 @@ namespace PressToolOptionsEditor
 
         private static void HideButtonsForApplicationType(IApplicationTypeSettings applicationSettings, IPnlShowHide view)
         {
-            view.IsBestMatchGroupBoxVisible = !applicationSettings.IsCapricorn;
+            if (applicationSettings.IsCapricorn)
+                view.IsBestMatchGroupBoxVisible = false;
         }
 
         /// <summary>

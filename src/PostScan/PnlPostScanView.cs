@@ -94,7 +94,7 @@ namespace PressToolOptionsEditor.PostScan
 			((ScalableButton)m_rdoUseProject).Selected = fileName.Length == 0;
 
 			((Control)btnFixByFileNameBrowse).Enabled = ((ScalableButton)m_rdoFixedFileName).Selected && ((ScalableButton)btnCreateSDF).Selected;
-			((Control)btnUseProjectJobNameBrowse).Enabled = ((ScalableButton)m_rdoUseProject).Selected;
+			((Control)btnUseProjectJobNameBrowse).Enabled = ((ScalableButton)m_rdoUseProject).Selected && ((ScalableButton)btnCreateSDF).Selected;
 		}
 		public bool PrintStartModeEnabled
 		{

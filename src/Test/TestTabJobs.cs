@@ -92,6 +92,11 @@ namespace PressToolOptionsEditor.Test
             {
                 Assert.AreEqual("0", lmct.GetString("ui", "show_attribute_deltae_" + kind + "_solid", null), kind);
             }
+
+            var densityOnly = new PnlShowHide();
+            new ShowHideController(densityOnly, true, new Edition { ApplicationType = EApplicationType.IntelliTrax }, new ShowHideSettings(),
+                ats2, lmct, instrumentOptions, shower, new EventHandlerHelper(densityOnly), location, EApplicationType.IntelliTrax, false);
+            Assert.IsFalse(Get<ScalableGroupBox>(densityOnly, "bestMatchGroupBox").Visible, "density-only hides best match");
         }
 
         [Test]
