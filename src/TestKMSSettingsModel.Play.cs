@@ -1,4 +1,4 @@
-// Second half of the partial fixture TestKMSSettingsModel: PrepareToPlay, which the first commit's tests call.
+// Second half of the partial fixture TestKMSSettingsModel: PrepareToPlay, which its tests call.
 using AlraLio.Utility;
 
 namespace PressToolOptionsEditor

@@ -1,4 +1,4 @@
-// Second half of the partial fixture TestGeneralMoreModel: PrepareToPlay, which the first commit's tests call.
+// Second half of the partial fixture TestGeneralMoreModel: PrepareToPlay, which its tests call.
 using ATSIICore;
 using AlraLio.Utility;
 

@@ -145,7 +145,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void TestIsProjectTemplateWizardEnabledEasyTrax()
+        public void TestIsProjectTemplateWizardEnabledCapricorn()
         {
             PrepareToPlay();
             // Of the four flag and type combinations, only a false flag with eCapricorn offers the

@@ -44,7 +44,7 @@ namespace PressToolOptionsEditor.Test
             mocks.ReplayAll();
             // The presenter must subscribe in its constructor, or the recorded subscription goes
             // unmet.
-            GeneralMorePresenter target = new GeneralMorePresenter(this.model, this.view);
+            new GeneralMorePresenter(this.model, this.view);
         }
 
         [Test]

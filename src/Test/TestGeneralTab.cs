@@ -19,10 +19,10 @@ using static PressToolOptionsEditor.Test.UserInput;
 namespace PressToolOptionsEditor.Test
 {
     /// <summary>
-    /// Jobs 3 to 11: the General tab and More dialog as the program joins them, driven by clicks.
+    /// The General tab and More dialog as the program joins them, driven by clicks.
     /// </summary>
     [TestFixture]
-    public class TestGeneralTabJobs
+    public class TestGeneralTab
     {
         private MockRepository mocks;
         private Shower shower;
@@ -83,7 +83,7 @@ namespace PressToolOptionsEditor.Test
             new ColorBarAlignmentPresenter(more, dlg);
             var kms = new KMSSettingsModel(lmct, shower);
             new KMSSettingsPresenter(kms, dlg);
-            ((IKMSSettingsModel)kms).Initialize();
+            kms.Initialize();
             (shown = dlg).Show();
             more.Start(null);
             return dlg;
@@ -121,7 +121,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job3_MinusPaperAndNewJobButtonsToggleTheirFlags()
+        public void MinusPaperAndNewJobButtonsToggleTheirFlags()
         {
             PnlGeneral panel = General(false, false);
             foreach (string button in new[] { "btnMinusDensity", "btnMinusHue", "btnMinusGrayness",
@@ -136,7 +136,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job4_TappingADeltaEEntryStoresIt()
+        public void TappingADeltaEEntryStoresIt()
         {
             ScalableListBox list = Get<ScalableListBox>(General(false, false), "m_ctrlDeltaEListBox");
             Assert.AreEqual(4, list.Count);
@@ -146,7 +146,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job5_VacuumAndCalibrationValuesAreStoredWithinLimits()
+        public void VacuumAndCalibrationValuesAreStoredWithinLimits()
         {
             PnlGeneral panel = General(false, false);
             Click(panel, "btnAutoVacShutdown");
@@ -160,7 +160,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job6_GraphStepsStoreTheCountUpToEight()
+        public void GraphStepsStoreTheCountUpToEight()
         {
             PnlGeneral panel = General(false, false);
             Step(panel, "btnNumberOfGraphs", 6);
@@ -184,7 +184,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job7_FormerStandardsAreStoredAndDensityOnlyHidesDeltaE()
+        public void FormerStandardsAreStoredAndDensityOnlyHidesDeltaE()
         {
             PnlGeneral panel = General(true, true);
             Assert.IsFalse(Visible(panel, "m_grpDeltaE"));
@@ -200,7 +200,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job8_LoggingWizardAndRemovalOfOldLogFolders()
+        public void LoggingWizardAndRemovalOfOldLogFolders()
         {
             // The cutoff is 30.4 days back; the current-job folder is always kept.
             string[] folders = { "old", "LOGGING_OFF-CURRENT_JOB", "recent" };
@@ -225,7 +225,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job9_ErrorDetectionFlagsAreStored()
+        public void ErrorDetectionFlagsAreStored()
         {
             DlgMeasurementLogging dlg = More(false, EApplicationType.IntelliTrax);
             Assert.IsFalse(Visible(dlg, "m_gpbxEditors"));
@@ -237,7 +237,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job10_AlignmentRadiosShowAndStoreTheForceAlignment()
+        public void AlignmentRadiosShowAndStoreTheForceAlignment()
         {
             instrument.SetForceAlignment("1");
             ColorBarAlignmentRadioPanel radios = Get<ColorBarAlignmentRadioPanel>(
@@ -248,7 +248,7 @@ namespace PressToolOptionsEditor.Test
         }
 
         [Test]
-        public void Job11_BelreroInboxFolderIsShownBrowsedAndStored()
+        public void BelreroInboxFolderIsShownBrowsedAndStored()
         {
             lmct.BelreroInboxDirectory = "/jobs/inbox";
             Expect.Call(shower.PopupFolderDialog("/jobs/inbox")).Return("/jobs/new");

@@ -17,12 +17,12 @@ using static PressToolOptionsEditor.Test.UserInput;
 namespace PressToolOptionsEditor.Test
 {
     /// <summary>
-    /// Jobs 12 to 17: the Show/Hide, Post Scan, Database/Keyboard and Handheld panels joined to
+    /// The Show/Hide, Post Scan, Database/Keyboard and Handheld panels joined to
     /// their controllers as the main window joins them, driven through the controls' own click and
     /// text-changed paths, with what lands in the ini files checked.
     /// </summary>
     [TestFixture]
-    public class TestTabJobs
+    public class TestOtherTabs
     {
         private TestingINIFileFactory factory;
         private ATS2IniFile ats2;
@@ -34,7 +34,7 @@ namespace PressToolOptionsEditor.Test
 
         private class TempLocation : FileLocationHelper
         {
-            public readonly string Folder = Path.Combine(Path.GetTempPath(), "tabjobs-" + Guid.NewGuid().ToString("N"));
+            public readonly string Folder = Path.Combine(Path.GetTempPath(), "tabs-" + Guid.NewGuid().ToString("N"));
             public override string GetIniFileDirectory() { Directory.CreateDirectory(Folder); return Folder; }
             public override string GetFileWriterDirectory() { return Path.Combine(Folder, "FileWriter"); }
         }

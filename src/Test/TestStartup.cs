@@ -16,10 +16,10 @@ using PressToolOptionsEditor.UI;
 namespace PressToolOptionsEditor.Test
 {
     /// <summary>
-    /// The start (job 1) and the main window (job 2), built as PressToolOptionsEditorApp builds them.
+    /// The start and the main window, built as PressToolOptionsEditorApp builds them.
     /// </summary>
     [TestFixture]
-    public class TestStartupJobs
+    public class TestStartup
     {
         private string m_folder;
         private MockRepository mocks;

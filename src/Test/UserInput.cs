@@ -6,7 +6,7 @@ using AlraLio.UI.Scalable.Control;
 namespace PressToolOptionsEditor.Test
 {
     /// <summary>
-    /// What a user's clicks, taps and typing do to a screen's controls, for the job tests.
+    /// What a user's clicks, taps and typing do to a screen's controls, for the click-through tests.
     /// </summary>
     internal static class UserInput
     {
