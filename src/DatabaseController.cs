@@ -10,15 +10,15 @@ namespace PressToolOptionsEditor
 {
 	public class DatabaseController : ControllerBase
 	{
-        public DatabaseController(IDataBasePanel general, Shower shower,
+        public DatabaseController(IDataBasePanel databasePanel, Shower shower,
             IEventHandlerHelper eventHelper, ATSIICore.ATS2IniFile ats2INIFile, LocalMachineConfigurationToolIniFile lmctOptions, ATSIICore.Util.IInstrumentOptions instrumentOptions, FileLocationHelper fileLocationHelper, ATSIICore.EApplicationType applicationType, bool isBelrero)
-            : base(general, shower, ats2INIFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
+            : base(databasePanel, shower, ats2INIFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
 		{
 			// The handler is attached before the keyboards are listed and the stored type is
 			// selected.
-			general.KeyBoardChanged += new KeyboardChangeHandler( OnKeyBoardChanged );
-			UpdateView( general );
-			general.SetActiveKeyboard( _ats2INIFile.GetVirtualKeyboardType() );
+			databasePanel.KeyBoardChanged += new KeyboardChangeHandler( OnKeyBoardChanged );
+			UpdateView( databasePanel );
+			databasePanel.SetActiveKeyboard( _ats2INIFile.GetVirtualKeyboardType() );
 		}
 
         #region private members 
@@ -31,13 +31,13 @@ namespace PressToolOptionsEditor
 			VirtualKeyboardFactory.SetKeyboardType(keyBoardType.KeyboardType);
 		}
 
-		private static void UpdateView( IDataBasePanel general )
+		private static void UpdateView( IDataBasePanel databasePanel )
 		{
 			string strSimple = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("Simple");
 			string strInternational = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("INTERNATIONAL");
 			// Both keyboards must be added before SetActiveKeyboard picks the stored type.
-			general.AddKeyBoard( new KeyBoardTypeAndDesc(EKeyboardType.Simple, strSimple), true);
-			general.AddKeyBoard( new KeyBoardTypeAndDesc(EKeyboardType.International, strInternational), false);
+			databasePanel.AddKeyBoard( new KeyBoardTypeAndDesc(EKeyboardType.Simple, strSimple), true);
+			databasePanel.AddKeyBoard( new KeyBoardTypeAndDesc(EKeyboardType.International, strInternational), false);
 		}
         #endregion private members 
 	}

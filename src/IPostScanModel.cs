@@ -10,7 +10,7 @@ namespace PressToolOptionsEditor
         void SetIsLoggingOn(bool selected);
         void SetSVFFileName(string fileName);
         bool CLFOnAfterScan { get; }
-        void SetCLCChecked(bool isChecked);
+        void SetCLFChecked(bool isChecked);
         /// <summary>
         /// Read-only flag the presenter can use to show or hide the press-maker specific options.
         /// </summary>

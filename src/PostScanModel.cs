@@ -48,10 +48,7 @@ namespace PressToolOptionsEditor
             set { _ats2INIFile.SetLaunchCLCAfterTarTolChange(value); }
         }
 
-        /// <summary>
-        /// Despite the CLC name, this sets the CLF-after-scan flag.
-        /// </summary>
-        public void SetCLCChecked(bool buttonChecked)
+        public void SetCLFChecked(bool buttonChecked)
         {
             IsCLFChecked = buttonChecked;
         }
@@ -64,9 +61,9 @@ namespace PressToolOptionsEditor
         /// <summary>
         /// Writes the stored CLF value back to itself. The ini content does not change.
         /// </summary>
-        public void SetCLCChecked()
+        public void SetCLFChecked()
         {
-            SetCLCChecked(IsCLFChecked);
+            SetCLFChecked(IsCLFChecked);
         }
 
         private bool IsCLFChecked
@@ -144,7 +141,7 @@ namespace PressToolOptionsEditor
             }
         }
 
-        protected virtual void OnGetSDFFileByFileName()
+        protected virtual void OnGetSDFFixByFileName()
         {
             if (eGetSDFFixByFileName != null)
             {

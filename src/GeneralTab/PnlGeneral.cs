@@ -799,18 +799,18 @@ namespace PressToolOptionsEditor.GeneralTab
 		/// </summary>
 		public void PopulateButtons(GeneralCheckButtons button, bool buttonChecked)
 		{
-			AlraLio.UI.Scalable.Control.BtnCheckBox fButton = GetCheckBoxFromEnum(button);
-			if (fButton == null)
+			AlraLio.UI.Scalable.Control.BtnCheckBox checkBox = GetCheckBoxFromEnum(button);
+			if (checkBox == null)
 				return;
 
 			// Setting Selected raises no Click, so filling the panel from the presenter does not
 			// echo events back.
-			fButton.Selected = buttonChecked;
+			checkBox.Selected = buttonChecked;
 		}
 
 		public void PopulateGraphCount(int graphs)
 		{
-			this.btnNumberOfGraphs.SetValue((float)graphs);
+			this.btnNumberOfGraphs.SetValue(graphs);
 		}
 
 		public void PopulateDeltaE(EDeltaECalculation deltaECalc)

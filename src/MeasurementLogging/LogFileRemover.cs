@@ -42,16 +42,16 @@ namespace PressToolOptionsEditor.MeasurementLogging
                 if (m_path.GetFileNameWithoutExtension(inputDirectory).ToUpper() != "LOGGING_OFF-CURRENT_JOB")
                 {
                     // This is 730 hours 30 minutes, about 30.4 days.
-                    System.TimeSpan threeMonths = new System.TimeSpan(730, 30, 0);
+                    System.TimeSpan oneMonth = new System.TimeSpan(730, 30, 0);
 
                     // The current time is read again for each folder, so the cutoff can move
                     // slightly during a long run.
-                    IDateTime monthsAgo = m_dateTime.Now.Subtract(threeMonths);
+                    IDateTime oneMonthAgo = m_dateTime.Now.Subtract(oneMonth);
 
                     IDateTime lastWriteTime = m_directory.GetLastWriteTime(inputDirectory);
 
                     // A folder written exactly at the cutoff is kept.
-                    if (lastWriteTime.CompareTo(monthsAgo) < 0)
+                    if (lastWriteTime.CompareTo(oneMonthAgo) < 0)
                     {
                         try
                         {

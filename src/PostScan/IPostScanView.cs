@@ -17,7 +17,7 @@ namespace PressToolOptionsEditor.PostScan
         /// <summary>
         /// The SDF name, append and print start options depend on this checkbox.
         /// </summary>
-        void AddCreateSDFFile(CreateSDFFileDelegate del);
+        void AddCreateSDFFileDelegate(CreateSDFFileDelegate del);
         bool CreateSDFFile{get;set;}
         bool EnableSDFNameSelection{ get;  set; }
         bool EnableSDFName { get; set; }

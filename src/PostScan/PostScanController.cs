@@ -57,7 +57,7 @@ namespace PressToolOptionsEditor.PostScan
 
 		/// <summary>
 		/// Detaches events first so no handler runs against a child controller being disposed; the
-		/// null checks only matter for subclasses that skip the constructor.
+		/// null checks guard against a factory that returned null.
 		/// </summary>
 		public virtual void Dispose()
 		{
@@ -119,7 +119,7 @@ namespace PressToolOptionsEditor.PostScan
         /// </summary>
         private void OnCLFCheckedChanged(bool buttonChecked)
         {
-            postScanModel.SetCLCChecked(buttonChecked);
+            postScanModel.SetCLFChecked(buttonChecked);
             UpdateCLFView(postScanModel.CLFOnAfterScan);
         }
 

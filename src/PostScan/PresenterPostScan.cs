@@ -30,7 +30,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			m_view.AddPrintSingleSampleDelegate(OnPrintSingleSample);
 			m_view.AddCreateScanValueFileDelegate(OnCreateScanValueFile);                                                                    
-			m_view.AddCreateSDFFile(OnCreateSDFFile);
+			m_view.AddCreateSDFFileDelegate(OnCreateSDFFile);
 		}
 
 		void SetVariables(	IPostScanView view, 
@@ -58,8 +58,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			try
 			{
-				bool bPrintSingleSampleScan = m_view.PrintSingleSample;
-				m_model.SetPrintSingleSample(bPrintSingleSampleScan);
+				m_model.SetPrintSingleSample(m_view.PrintSingleSample);
 			}
 			catch(Exception	except)
 			{
@@ -71,8 +70,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			try
 			{
-				bool bCreateScanValueFile = m_view.CreateScanValueFile;
-				m_model.SetCreateScanValueFile(bCreateScanValueFile);
+				m_model.SetCreateScanValueFile(m_view.CreateScanValueFile);
 			}
 			catch(Exception	except)
 			{

@@ -75,28 +75,28 @@ namespace PressToolOptionsEditor.PostScan
         public void TestOnCLFCheckedChanged()
         {
             ExpectConstructor();
-            modelMock.SetCLCChecked(true);
+            modelMock.SetCLFChecked(true);
             Expect.Call(modelMock.CLFOnAfterScan).Return(true);
             ExpectUpdateCLFView(true, true, false);
-            modelMock.SetCLCChecked(true);
+            modelMock.SetCLFChecked(true);
             Expect.Call(modelMock.CLFOnAfterScan).Return(true);
             ExpectUpdateCLFView(true, false, false);
-            modelMock.SetCLCChecked(true);
+            modelMock.SetCLFChecked(true);
             Expect.Call(modelMock.CLFOnAfterScan).Return(true);
             ExpectUpdateCLFView(true, true, true);
-            modelMock.SetCLCChecked(true);
+            modelMock.SetCLFChecked(true);
             Expect.Call(modelMock.CLFOnAfterScan).Return(true);
             ExpectUpdateCLFView(true, false, true);
-            modelMock.SetCLCChecked(false);
+            modelMock.SetCLFChecked(false);
             Expect.Call(modelMock.CLFOnAfterScan).Return(false);
             ExpectUpdateCLFView(false, true, false);
-            modelMock.SetCLCChecked(false);
+            modelMock.SetCLFChecked(false);
             Expect.Call(modelMock.CLFOnAfterScan).Return(false);
             ExpectUpdateCLFView(false, false, false);
-            modelMock.SetCLCChecked(false);
+            modelMock.SetCLFChecked(false);
             Expect.Call(modelMock.CLFOnAfterScan).Return(false);
             ExpectUpdateCLFView(false, true, true);
-            modelMock.SetCLCChecked(false);
+            modelMock.SetCLFChecked(false);
             Expect.Call(modelMock.CLFOnAfterScan).Return(false);
             ExpectUpdateCLFView(false, false, true);
             

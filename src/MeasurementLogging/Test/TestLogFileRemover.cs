@@ -61,8 +61,8 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             string[] directories = SArray("A", "B");
 
             IDateTime now = mocks.CreateMock<IDateTime>();
-            IDateTime nowMinus3MonthsB = mocks.CreateMock<IDateTime>();
-            IDateTime nowMinus3Months = mocks.CreateMock<IDateTime>();
+            IDateTime nowMinusOneMonthB = mocks.CreateMock<IDateTime>();
+            IDateTime nowMinusOneMonth = mocks.CreateMock<IDateTime>();
             IDateTime lastWriteTimeA = mocks.CreateMock<IDateTime>();
             IDateTime lastWriteTimeB = mocks.CreateMock<IDateTime>();
 
@@ -78,9 +78,9 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             Expect.Call(dateTime.Now).Return(now);
             // The span must equal the one the remover subtracts, or the strict mock rejects the
             // call.
-            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinus3Months);
+            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinusOneMonth);
             // A return of -1 means A is older than the cutoff.
-            Expect.Call(lastWriteTimeA.CompareTo(nowMinus3Months)).Return(-1);
+            Expect.Call(lastWriteTimeA.CompareTo(nowMinusOneMonth)).Return(-1);
             directory.Delete("A", true);
 
 
@@ -89,9 +89,9 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             Expect.Call(path.GetFileNameWithoutExtension("B")).Return("fileB");
             Expect.Call(directory.GetLastWriteTime("B")).Return(lastWriteTimeB);
             Expect.Call(dateTime.Now).Return(now);
-            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinus3MonthsB);
+            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinusOneMonthB);
             // A return of 1 means B is newer than the cutoff, so no Delete is expected for it.
-            Expect.Call(lastWriteTimeB.CompareTo(nowMinus3MonthsB)).Return(1);
+            Expect.Call(lastWriteTimeB.CompareTo(nowMinusOneMonthB)).Return(1);
 
 
             PrepareToPlay();
@@ -125,8 +125,8 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             string[] directories = SArray("A", "B");
 
             IDateTime now = mocks.CreateMock<IDateTime>();
-            IDateTime nowMinus3MonthsB = mocks.CreateMock<IDateTime>();
-            IDateTime nowMinus3Months = mocks.CreateMock<IDateTime>();
+            IDateTime nowMinusOneMonthB = mocks.CreateMock<IDateTime>();
+            IDateTime nowMinusOneMonth = mocks.CreateMock<IDateTime>();
             IDateTime lastWriteTimeA = mocks.CreateMock<IDateTime>();
             IDateTime lastWriteTimeB = mocks.CreateMock<IDateTime>();
 
@@ -137,8 +137,8 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             Expect.Call(directory.GetLastWriteTime("A")).Return(lastWriteTimeA);
 
             Expect.Call(dateTime.Now).Return(now);
-            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinus3Months);
-            Expect.Call(lastWriteTimeA.CompareTo(nowMinus3Months)).Return(-1);
+            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinusOneMonth);
+            Expect.Call(lastWriteTimeA.CompareTo(nowMinusOneMonth)).Return(-1);
             directory.Delete("A", true);
             // The exception must be swallowed by the remover, or RemoveLogFiles would not return.
             LastCall.Throw(new IOException("E.g. file is in use."));
@@ -147,8 +147,8 @@ namespace PressToolOptionsEditor.MeasurementLogging.Test
             Expect.Call(path.GetFileNameWithoutExtension("B")).Return("fileB");
             Expect.Call(directory.GetLastWriteTime("B")).Return(lastWriteTimeB);
             Expect.Call(dateTime.Now).Return(now);
-            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinus3MonthsB);
-            Expect.Call(lastWriteTimeB.CompareTo(nowMinus3MonthsB)).Return(-1);
+            Expect.Call(now.Subtract(new TimeSpan(730, 30, 0))).Return(nowMinusOneMonthB);
+            Expect.Call(lastWriteTimeB.CompareTo(nowMinusOneMonthB)).Return(-1);
             directory.Delete("B", true);
 
 
