@@ -71,8 +71,7 @@ namespace PressToolOptionsEditor
       this.m_lblSpectroEyeConnected.Text = resources.GetString("m_lblSpectroEyeConnected.Text");
       this.m_lblSpectroEyeConnected.TextAlign = ((global::System.Drawing.ContentAlignment)(resources.GetObject("m_lblSpectroEyeConnected.TextAlign")));
       this.m_lblSpectroEyeConnected.Visible = ((bool)(resources.GetObject("m_lblSpectroEyeConnected.Visible")));
-      // The font size enum value is given by its numeric value. This label uses one step smaller
-      // than the group caption label, which uses 7.
+      // The font size enum value is given by its numeric value.
       this.m_lblSpectroEyeConnected.AlraLioFontSize = (global::AlraLio.UI.EFontSize)(6);
       this.m_lblSpectroEyeConnected.AlraLioFontSizeString = resources.GetString("m_lblSpectroEyeConnected.AlraLioFontSizeString");
       this.m_lblSpectroEyeConnected.AlraLioFontType = (global::AlraLio.UI.EFontType)(0);
@@ -103,7 +102,7 @@ namespace PressToolOptionsEditor
       this.m_btnSpectroEyeConnected.TextXOffset = ((int)(resources.GetObject("m_btnSpectroEyeConnected.TextXOffset")));
       // Pure red is passed as the transparent color, so red pixels in the button image are not
       // drawn.
-      this.m_btnSpectroEyeConnected.TransparentColor = global::System.Drawing.Color.FromArgb(((int)(255)), ((int)(0)), ((int)(0)));
+      this.m_btnSpectroEyeConnected.TransparentColor = global::System.Drawing.Color.FromArgb(255, 0, 0);
       this.m_btnSpectroEyeConnected.Visible = ((bool)(resources.GetObject("m_btnSpectroEyeConnected.Visible")));
       this.m_btnSpectroEyeConnected.AlraLioFontSize = (global::AlraLio.UI.EFontSize)(1);
       this.m_btnSpectroEyeConnected.AlraLioFontSizeString = resources.GetString("m_btnSpectroEyeConnected.AlraLioFontSizeString");
@@ -178,7 +177,7 @@ namespace PressToolOptionsEditor
       this.AutoScrollMinSize = ((global::System.Drawing.Size)(resources.GetObject("$this.AutoScrollMinSize")));
       // The panel uses a fixed mid-grey background, with each component at 205, regardless of
       // culture. The labels are transparent, so they show this grey or the group box behind them.
-      this.BackColor = global::System.Drawing.Color.FromArgb(((int)(205)), ((int)(205)), ((int)(205)));
+      this.BackColor = global::System.Drawing.Color.FromArgb(205, 205, 205);
       this.BackgroundImage = ((global::System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
       // The group box is added to the panel only after its own children are in place, so it
       // arrives complete.

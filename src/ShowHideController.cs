@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ATSIICore;
 using ATSIICore.Util;
 using GenericGUI;
-using AlraLio.UI.Scalable;
 using AlraLio.Utility;
 
 namespace PressToolOptionsEditor
@@ -31,7 +30,7 @@ namespace PressToolOptionsEditor
             AlraLio.Utility.FileLocationHelper fileLocationHelper,
             EApplicationType applicationType,
             bool isBelrero)
-            : base((IScalable)view, shower, ats2IniFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
+            : base(view, shower, ats2IniFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
         {
             _applicationSettings = applicationSettings;
             _showHideSettings = showHideSettings;

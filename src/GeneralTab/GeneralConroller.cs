@@ -5,7 +5,6 @@ using ATSIICore.Util;
 using GenericGUI;
 using GenericGUIMVC;
 using AlraLio.Localization;
-using AlraLio.UI.Scalable;
 using AlraLio.Utility;
 using PressToolOptionsEditor.MeasurementLogging;
 using PressToolOptionsEditor.ColorBarAlignment;
@@ -23,15 +22,11 @@ namespace PressToolOptionsEditor.GeneralTab
 
         protected GeneralConroller() {}
 
-        /// <summary>
-        /// The view must also implement IScalable, because the base class receives it through a
-        /// direct cast, which throws if it does not.
-        /// </summary>
         public GeneralConroller(IPnlGeneral viewGeneral, IWin32Window owner, bool bIsDensityOnlyApp, bool bIsCapricornMode, Shower shower, 
             ATS2IniFile ats2IniFile, LocalMachineConfigurationToolIniFile lmctOptions, IInstrumentOptions instrumentOptions, 
             IEventHandlerHelper eventHelper, bool isBelrero,
             EApplicationType applicationType, FileLocationHelper fileLocationHelper)
-            : base((IScalable)viewGeneral, shower, ats2IniFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
+            : base(viewGeneral, shower, ats2IniFile, lmctOptions, instrumentOptions, eventHelper, fileLocationHelper, applicationType, isBelrero)
         {
             _owner = owner;
             // The Delta E list must be filled before PopulateDeltaE, so that the stored
@@ -73,7 +68,7 @@ namespace PressToolOptionsEditor.GeneralTab
         /// <summary>
         /// Builds the whole "more" dialog graph here. It consists of one DlgMeasurementLogging
         /// shared by the presenters for general-more, logging, error detection, colour-bar
-        /// alignment and server settings. All of them read from the one GeneralMoreModel or from
+        /// alignment and KMS inbox settings. All of them read from the one GeneralMoreModel or from
         /// the lmct options.
         /// </summary>
         protected override void WireUpEvents()
@@ -106,7 +101,7 @@ namespace PressToolOptionsEditor.GeneralTab
             IFileBrowserShower kmsSettingsShower = new Shower(dlgMeasurementLogging);
             var kmsSettingsModel = new KMSSettingsModel(_lmctOptions, kmsSettingsShower);
             var kmsSettingsPresenter = new KMSSettingsPresenter(kmsSettingsModel, dlgMeasurementLogging);
-            ((IKMSSettingsModel)kmsSettingsModel).Initialize();
+            kmsSettingsModel.Initialize();
 
             // The model is given the lmct options as its store, so the graph count is read from
             // and written to that file.
@@ -217,10 +212,10 @@ namespace PressToolOptionsEditor.GeneralTab
         /// The selected item's text is converted back to an enum. This relies on the list holding
         /// exactly the strings made by GetDeltaEStringFromEnum.
         /// </summary>
-        private void ViewDeltaESelected(object selectedItems)
+        private void ViewDeltaESelected(object selectedItem)
         {
             EDeltaECalculation deltaCalc = 
-                DeltaECalculationNameConverter.GetDeltaCalculationFromString(selectedItems.ToString());
+                DeltaECalculationNameConverter.GetDeltaCalculationFromString(selectedItem.ToString());
 
             _lmctOptions.SetDeltaECalculation(deltaCalc);
             UpdateButtons();

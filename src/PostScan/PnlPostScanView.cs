@@ -27,12 +27,12 @@ namespace PressToolOptionsEditor.PostScan
 		/// </summary>
 		public void PopulateSDFFileName( string fileName )
 		{ 
-			bool bValue = false;
+			bool hasFixedFileName = false;
 			if (fileName != string.Empty && fileName != null)
-				bValue = true;
+				hasFixedFileName = true;
 
-			((ScalableButton)m_rdoUseProject).Selected = !bValue;
-			((ScalableButton)m_rdoFixedFileName).Selected = bValue;
+			m_rdoUseProject.Selected = !hasFixedFileName;
+			m_rdoFixedFileName.Selected = hasFixedFileName;
 		}
 		void PopulateButton( GroupBox groupBox, string section, string key, bool buttonChecked)
 		{
@@ -54,11 +54,11 @@ namespace PressToolOptionsEditor.PostScan
 						// Values from settings are applied only while btnCreateSDF is selected.
 						// Otherwise the value is dropped, and only the print-start button is
 						// disabled.
-						if (((ScalableButton)btnCreateSDF).Selected)
+						if (btnCreateSDF.Selected)
 							((ScalableButton)ctrl).Selected = buttonChecked;
 						else
 							if (((BtnCheckBoxINI)ctrl).Key == "IsSDFPrintStartMode")
-								((Control)ctrl).Enabled = false;
+								ctrl.Enabled = false;
 					}			
 			}
 		}
@@ -79,7 +79,7 @@ namespace PressToolOptionsEditor.PostScan
 		/// </summary>
 		public void PopulateCloseLoopVisible( bool visible )
 		{
-			((Control)GroupBoxCLF).Visible = visible;		
+			GroupBoxCLF.Visible = visible;		
 		}
 		/// <summary>
 		/// A null name is treated as empty. A non-empty name selects the fixed-file radio, and an
@@ -89,25 +89,25 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			if (fileName == null)
 				fileName = string.Empty;
-			((Control)lblFixedByFileName).Text = fileName;
-			((ScalableButton)m_rdoFixedFileName).Selected = fileName.Length > 0;
-			((ScalableButton)m_rdoUseProject).Selected = fileName.Length == 0;
+			lblFixedByFileName.Text = fileName;
+			m_rdoFixedFileName.Selected = fileName.Length > 0;
+			m_rdoUseProject.Selected = fileName.Length == 0;
 
-			((Control)btnFixByFileNameBrowse).Enabled = ((ScalableButton)m_rdoFixedFileName).Selected && ((ScalableButton)btnCreateSDF).Selected;
-			((Control)btnUseProjectJobNameBrowse).Enabled = ((ScalableButton)m_rdoUseProject).Selected && ((ScalableButton)btnCreateSDF).Selected;
+			btnFixByFileNameBrowse.Enabled = m_rdoFixedFileName.Selected && btnCreateSDF.Selected;
+			btnUseProjectJobNameBrowse.Enabled = m_rdoUseProject.Selected && btnCreateSDF.Selected;
 		}
 		public bool PrintStartModeEnabled
 		{
 			set
 			{
-				((ScalableButton)btnPrintStartMode).Selected = value;
+				btnPrintStartMode.Selected = value;
 			}
 		}
 		public bool AppendModeEnabled
 		{
 			set
 			{
-				((ScalableButton)btnAppend).Selected = value;
+				btnAppend.Selected = value;
 			}
 		}
 		/// <summary>
@@ -116,8 +116,8 @@ namespace PressToolOptionsEditor.PostScan
 		/// </summary>
 		public void EnableDisableTVF( bool enable )
 		{
-			((Control)btnCreateTargetValueFile).Visible = enable;
-			((Control)lblTVFFile).Visible = enable;
+			btnCreateTargetValueFile.Visible = enable;
+			lblTVFFile.Visible = enable;
 		}
 		
 		
@@ -129,30 +129,30 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((Control)lblCLFOnAfterScan).Enabled =value;
-				((ScalableButton)btnIsCLFOnAfterScan).Selected = value;
+				lblCLFOnAfterScan.Enabled =value;
+				btnIsCLFOnAfterScan.Selected = value;
 			}
 		}
 		public bool BtnCreateTargetValueEnabled
 		{
 			get
 			{
-				return ((Control)btnCreateTargetValueFile).Enabled;
+				return btnCreateTargetValueFile.Enabled;
 			}
 			set
 			{
-				((Control)btnCreateTargetValueFile).Enabled = value;
+				btnCreateTargetValueFile.Enabled = value;
 			}
 		}
 		public bool LblTVFileEnabled
 		{
 			get
 			{
-				return ((Control)lblTVFFile).Enabled;
+				return lblTVFFile.Enabled;
 			}
 			set
 			{
-				((Control)lblTVFFile).Enabled = value;
+				lblTVFFile.Enabled = value;
 			}
 		}
 		
@@ -160,11 +160,11 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			get
 			{
-				return ((ScalableButton)ckbx_LaunchClosedLoopAfterChange).Selected;
+				return ckbx_LaunchClosedLoopAfterChange.Selected;
 			}
 			set
 			{
-				((ScalableButton)ckbx_LaunchClosedLoopAfterChange).Selected = value;
+				ckbx_LaunchClosedLoopAfterChange.Selected = value;
 			}
 		}
 		/// <summary>
@@ -174,8 +174,8 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((Control)ckbx_LaunchClosedLoopAfterChange).Enabled = value;
-				((Control)lblLaunchClosedLoopAfterTargetChange).Enabled = value;
+				ckbx_LaunchClosedLoopAfterChange.Enabled = value;
+				lblLaunchClosedLoopAfterTargetChange.Enabled = value;
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace PressToolOptionsEditor.PostScan
 		/// Each raiser checks for null because an event with no subscribers is null, and invoking
 		/// it would throw.
 		/// </summary>
-		protected virtual void OnSDFPrintOnAfterScan( bool selected)
+		protected virtual void OnIsLoggingOn( bool selected)
 		{
 			if (IsLoggingOn != null)
 				IsLoggingOn(selected );	
@@ -245,10 +245,10 @@ namespace PressToolOptionsEditor.PostScan
 		/// <summary>
 		/// This sends the button's current Selected state, read after the click has toggled it.
 		/// </summary>
-		protected virtual void OnClcChecked()			
+		protected virtual void OnCLFChecked()			
 		{
 			if( CLFChecked != null)
-				CLFChecked(((ScalableButton)btnIsCLFOnAfterScan).Selected);
+				CLFChecked(btnIsCLFOnAfterScan.Selected);
 
 		}
 		protected virtual void OnFixByFileName()
@@ -290,7 +290,7 @@ namespace PressToolOptionsEditor.PostScan
 
 		private void btnIsCLFOnAfterScan_Click(object sender, EventArgs e)
 		{
-			OnClcChecked();		
+			OnCLFChecked();		
 		}
 
 		private void btnCreateScanValueFile_Click(object sender, EventArgs e)
@@ -339,10 +339,10 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			// When SDF creation is off, the append button is disabled and its Selected state is
 			// left unchanged, not cleared.
-			if (((ScalableButton)btnCreateSDF).Selected)
-				((ScalableButton)btnAppend).Selected = selected;	
+			if (btnCreateSDF.Selected)
+				btnAppend.Selected = selected;	
 			else
-				((Control)btnAppend).Enabled = false;	
+				btnAppend.Enabled = false;	
 		}
 		public void PopulateIsLoggingOn( bool selected )
 		{
@@ -350,12 +350,12 @@ namespace PressToolOptionsEditor.PostScan
 		}
 		public void PopulateCreateSDFFile( bool selected)
 		{
-			((ScalableButton)btnCreateSDF).Selected = selected;
+			btnCreateSDF.Selected = selected;
 		}
 
 		private void btnCreateSDF_Click(object sender, EventArgs e)
 		{
-		    OnCreateScanDensityChecked(((ScalableButton)btnCreateSDF).Selected);
+		    OnCreateScanDensityChecked(btnCreateSDF.Selected);
         }
 		
 		private void onLaunchClosedLoopAfterChange_click(object sender, EventArgs e)
@@ -400,18 +400,18 @@ namespace PressToolOptionsEditor.PostScan
 		}
 		public void SetSVFFileName( string fileName )
 		{
-			((Control)lblSVFFileName).Text = fileName;
+			lblSVFFileName.Text = fileName;
 		}
 		public void SetTVFFileName(string fileName )
 		{
-			((Control)lblTVFFileName).Text = fileName;
+			lblTVFFileName.Text = fileName;
 		}
 
 		public bool CreateSVF
 		{ 
 			set
 			{
-				((ScalableButton)btnCreateScanValueFile).Selected = value;
+				btnCreateScanValueFile.Selected = value;
 			}
 		}
 		 
@@ -419,7 +419,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((ScalableButton)btnCreateTargetValueFile).Selected = value;
+				btnCreateTargetValueFile.Selected = value;
 			}
 		}
 
@@ -427,16 +427,16 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((Control)scalableLabel6).Enabled = value;
-				((Control)lblSVFFileName).Enabled = value;
+				scalableLabel6.Enabled = value;
+				lblSVFFileName.Enabled = value;
 			}
 		}
 		public bool TVFFileNameEnabled
 		{
 			set
 			{
-				((Control)lblTVFFileName).Enabled = value;
-				((Control)lblTVFFile).Enabled = value;
+				lblTVFFileName.Enabled = value;
+				lblTVFFile.Enabled = value;
 			}
 		}
 
@@ -444,7 +444,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((Control)btnBrowseSVF).Enabled = value;
+				btnBrowseSVF.Enabled = value;
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
 			set
 			{
-				((Control)btnBrowseTVF).Enabled = value;
+				btnBrowseTVF.Enabled = value;
 			}
 		}
 
@@ -461,8 +461,8 @@ namespace PressToolOptionsEditor.PostScan
 		/// </summary>
 		public void PopulateSVFChecked( bool buttonChecked )
 		{
-			((ScalableButton)btnCreateScanValueFile).Selected = buttonChecked;
-			((Control)btnBrowseSVF).Enabled = buttonChecked;
+			btnCreateScanValueFile.Selected = buttonChecked;
+			btnBrowseSVF.Enabled = buttonChecked;
 		}
 
 		/// <summary>
@@ -470,8 +470,8 @@ namespace PressToolOptionsEditor.PostScan
 		/// </summary>
 		public void PopulateTVFChecked(bool buttonChecked )
 		{
-			((ScalableButton)btnCreateTargetValueFile).Selected = buttonChecked;
-			((Control)btnBrowseTVF).Enabled = buttonChecked;
+			btnCreateTargetValueFile.Selected = buttonChecked;
+			btnBrowseTVF.Enabled = buttonChecked;
 		}
 
 
@@ -519,7 +519,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((Control)lblFixedByFileName).Text = value;  
+                lblFixedByFileName.Text = value;  
             }
 		}
 
@@ -531,9 +531,9 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((ScalableButton)m_rdoFixedFileName).Selected = value;
-                ((Control)lblFixedByFileName).Enabled = value;
-                ((Control)scalableLabel11).Enabled = value;  
+                m_rdoFixedFileName.Selected = value;
+                lblFixedByFileName.Enabled = value;
+                scalableLabel11.Enabled = value;  
             }
 		}
 
@@ -541,7 +541,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((Control)btnFixByFileNameBrowse).Enabled = value;  
+                btnFixByFileNameBrowse.Enabled = value;  
             }
 		}
 
@@ -549,7 +549,7 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((Control)lblUseProjectJobName).Text = value;
+                lblUseProjectJobName.Text = value;
             }
 		}
 
@@ -561,9 +561,9 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((ScalableButton)m_rdoUseProject).Selected = value;
-                ((Control)lblUseProjectJobName).Enabled = value;
-                ((Control)scalableLabel3).Enabled = value;
+                m_rdoUseProject.Selected = value;
+                lblUseProjectJobName.Enabled = value;
+                scalableLabel3.Enabled = value;
             }
 		}
 
@@ -571,13 +571,13 @@ namespace PressToolOptionsEditor.PostScan
 		{
             set
             {
-                ((Control)btnUseProjectJobNameBrowse).Enabled = value;
+                btnUseProjectJobNameBrowse.Enabled = value;
             }
 		}
 
 		public void CreateSDFEnabled(bool buttonChecked )
 		{
-			((ScalableButton)btnCreateSDF).Selected = buttonChecked;
+			btnCreateSDF.Selected = buttonChecked;
 			// The button is selected before the group is enabled or disabled. Listeners of
 			// RefreshSDFComponents may read btnCreateSDF.Selected and see the new state.
 			EnableDisableScanDensity(buttonChecked);
