@@ -53,7 +53,7 @@ namespace PressToolOptionsEditor
 
 
 	    /// <summary>
-	    /// Parses the string in ATS2.ini file for Database 
+	    /// Parses the string in Database.ini file for Database 
 	    /// [ado]
 	    /// servername=(local)\ATSII
 	    /// </summary>

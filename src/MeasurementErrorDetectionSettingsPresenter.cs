@@ -13,8 +13,7 @@ namespace PressToolOptionsEditor
             m_model = model;
             m_view = view;
 
-            // Listeners are attached before the first refresh, so an Initialize raised later is
-            // never missed; each checkbox change is written at once.
+            // Each checkbox change is written at once.
             AttachListeners();
             UpdateView();
         }

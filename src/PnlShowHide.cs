@@ -1154,8 +1154,7 @@ namespace PressToolOptionsEditor
         public void PopulateButton(string section, string key, bool buttonChecked)
         {
             // Only direct group boxes of the panel are searched, one level deep; a toggle placed
-            // straight on the panel or nested deeper is never updated. The ScalableGroupBox
-            // children are matched here only if that type derives from GroupBox.
+            // straight on the panel or nested deeper is never updated.
             foreach (Control ctrl in Controls)
             {
                 GroupBox grpBox = ctrl as GroupBox;

@@ -103,8 +103,7 @@ namespace PressToolOptionsEditor
                 frmPressToolOptionsEditor.TitleText = title;
                 frmPressToolOptionsEditor.Icon = iconFactory.GetPressToolOptionsIcon();
 
-                // The loader's form is switched from the splash screen to the main form,
-                // presumably so later messages have the main form as their parent.
+                // The loader's form is switched from the splash screen to the main form.
                 m_appLoader.SetForm(frmPressToolOptionsEditor);
 
                 frmPressToolOptionsEditor.SetAboutBox(ATSIIAppsHelper.CreateAboutBox(GetType(),

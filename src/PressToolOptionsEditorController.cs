@@ -179,8 +179,8 @@ namespace PressToolOptionsEditor
 
         private void AddTabPage(ScalablePanel panel, string tabName)
         {
-            // The anchor is cleared and the location recorded before scaling, presumably so
-            // scaling starts from the panel's unscaled position.
+            // The anchor is cleared and the location recorded before scaling, so scaling starts
+            // from the panel's unscaled position.
             panel.Anchor = System.Windows.Forms.AnchorStyles.None;
             panel.SaveCurrentLocationAsOriginal();
             panel.Scale();

@@ -96,7 +96,7 @@ namespace PressToolOptionsEditor
             string strTitle = ResourceBundlePressToolOptionsEditor.GetResourceBundlePressToolOptionsEditor().GetString("TITLE_FIX_FILE_NAME");
             string strFileName = m_shower.PopupSaveFileDialog(strTitle, ProjectNameModel.SDF_FILTER,
                                                      m_model.GetSDFFileDirectory(), m_model.GetSDFFileName());
-            // A cancelled dialog presumably returns empty, which UpdateSDFFileName ignores.
+            // A cancelled dialog returns empty, which UpdateSDFFileName ignores.
             m_model.UpdateSDFFileName(strFileName);
 
             UpdateView();

@@ -30,8 +30,8 @@ namespace PressToolOptionsEditor
         [TearDown]
         public void Teardown()
         {
-            // Every test must reset its catcher after checking its own count; otherwise the
-            // zero-count check here fails.
+            // AssertEventCount resets the catcher, so a test that raises UpdateEvent checks its own
+            // count first; otherwise the zero-count check here fails.
             AssertEventCount(updateCatcher, 0);
             mocks.VerifyAll();
         }

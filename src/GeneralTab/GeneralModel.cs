@@ -25,8 +25,7 @@ namespace PressToolOptionsEditor.GeneralTab
 
         /// <summary>
         /// Parameterless constructor for subclasses and mocks. It leaves both fields null, so
-        /// calling Populate, SetNumberOfGraphs or MoreRequested on such an instance fails unless
-        /// those members are overridden.
+        /// calling Populate, SetNumberOfGraphs or MoreRequested on such an instance fails.
         /// </summary>
         protected GeneralModel() {}
 

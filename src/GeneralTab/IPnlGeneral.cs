@@ -45,7 +45,7 @@ namespace PressToolOptionsEditor.GeneralTab
         void PopulateCalibrationSleep(int value);
         void PopulateGraphCount(int graphs);
         /// <summary>
-        /// The graph minimum and maximum bound what NumberOfGraphsChanged can report.
+        /// The graph minimum and maximum bound the -/+ steps; a typed count is reported as typed.
         /// </summary>
         void PopulateGraphMin(int minValue);
         void PopulateGraphMax(int maxValue);

@@ -141,7 +141,8 @@ namespace PressToolOptionsEditor.GeneralTab
 
         private GeneralConroller CreateGeneralController()
         {
-            // Both mode flags and the fifth flag are false, so every group box stays visible. The
+            // The density-only, Capricorn and Belrero flags are false, so the Delta E and vacuum
+            // shutdown boxes are shown and the data transformation box is hidden. The
             // application type is left at its default enum value.
             return new GeneralConroller(
                 (IPnlGeneral)mockView.MockInstance,

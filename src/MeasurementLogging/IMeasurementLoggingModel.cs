@@ -5,7 +5,7 @@ namespace PressToolOptionsEditor.MeasurementLogging
    public interface IMeasurementLoggingModel
    {
       /// <summary>
-      /// Raised once the stored values are loaded.
+      /// Raised by Start, before the dialog opens, so listeners can show the stored values.
       /// </summary>
       event GenericEventHandler Initialize;
       /// <summary>
